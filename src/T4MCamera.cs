@@ -1,6 +1,6 @@
 using System;
 
-[Serializable()]
+[Serializable]
 public class T4MCamera : UnityEngine.MonoBehaviour
 {
 	public float BackgroundMaxDistance = 1000;
